@@ -1,0 +1,11 @@
+// Stands in for the host SDK's base class outside Unity.
+namespace Soomla.Traceback.Integrations{
+	public abstract class NativeTracebackIntegration {
+		public abstract string GetIntegrationName();
+		public abstract string GetIntegrationDisplayName();
+		public abstract string GetIntegrationVersion();
+		public abstract string[] GetDependencies();
+		public abstract string GetiOSClassName();
+		public abstract string GetAndroidClassName();
+	}
+}
